@@ -13,7 +13,7 @@ namespace SupportTool
         public string UserDirectory { get; set; }
 
         /// <summary>
-        /// Lists each folder under its caption once the form loads; a folder not set shows blank.
+        /// Lists each folder after its caption once the form loads; a folder not set shows blank.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
